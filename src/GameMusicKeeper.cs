@@ -1,0 +1,32 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class GameMusicKeeper : MonoBehaviour
+{
+	public GameMusicKeeper() {}
+
+	public virtual void Awake()
+	{
+		// Destroy is deferred until the end of the frame, so the earlier copy still exists until
+		// then.
+		GameObject gameObject = GameObject.Find("GameMusic");
+		if ((bool)gameObject)
+		{
+			UnityEngine.Object.Destroy(gameObject);
+		}
+		UnityEngine.Object.DontDestroyOnLoad(((Component)this).gameObject);
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class MenuMusicKeeper : MonoBehaviour
+{
+	public MenuMusicKeeper() {}
+
+	public virtual void Awake()
+	{
+		// Find sees only active objects, so an inactive earlier copy is left in place.
+		GameObject gameObject = GameObject.Find("MenuMusic");
+		if ((bool)gameObject)
+		{
+			UnityEngine.Object.Destroy(gameObject);
+		}
+		UnityEngine.Object.DontDestroyOnLoad(((Component)this).gameObject);
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}
