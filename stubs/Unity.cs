@@ -1,0 +1,76 @@
+// Stand-in for UnityEngine and the Boo runtime.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class Object
+	{
+		public string name;
+		public bool destroyed;
+		public bool kept;
+
+		public static void Destroy(Object obj)
+		{
+			obj.destroyed = true;
+		}
+
+		public static void DontDestroyOnLoad(Object obj)
+		{
+			obj.kept = true;
+		}
+
+		public static explicit operator bool(Object obj)
+		{
+			return obj != null && !obj.destroyed;
+		}
+	}
+
+	public class GameObject : Object
+	{
+		static List<GameObject> objects = new List<GameObject>();
+
+		public GameObject(string name)
+		{
+			this.name = name;
+			objects.Add(this);
+		}
+
+		public static GameObject Find(string name)
+		{
+			return objects.Find(obj => obj.name == name && !obj.destroyed);
+		}
+	}
+
+	public class Component : Object
+	{
+		public GameObject gameObject;
+	}
+
+	public class MonoBehaviour : Component
+	{
+	}
+
+	public class Collision
+	{
+		public GameObject gameObject;
+	}
+
+	public static class Debug
+	{
+		public static void Log(object message)
+		{
+			System.Console.WriteLine(message);
+		}
+	}
+}
+
+namespace Boo.Lang.Runtime
+{
+	public static class RuntimeServices
+	{
+		public static string op_Addition(string left, string right)
+		{
+			return left + right;
+		}
+	}
+}
