@@ -11,7 +11,7 @@ public class GameMusicKeeper : MonoBehaviour
 		// Destroy is deferred until the end of the frame, so the earlier copy still exists until
 		// then.
 		GameObject gameObject = GameObject.Find("GameMusic");
-		if ((bool)gameObject)
+		if ((bool)gameObject && gameObject != ((Component)this).gameObject)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}

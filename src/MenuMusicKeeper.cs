@@ -10,7 +10,7 @@ public class MenuMusicKeeper : MonoBehaviour
 	{
 		// Find sees only active objects, so an inactive earlier copy is left in place.
 		GameObject gameObject = GameObject.Find("MenuMusic");
-		if ((bool)gameObject)
+		if ((bool)gameObject && gameObject != ((Component)this).gameObject)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}
