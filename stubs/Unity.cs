@@ -37,7 +37,7 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			return objects.Find(obj => obj.name == name && !obj.destroyed);
+			return objects.Find(obj => obj.name == name && (bool)obj);
 		}
 	}
 
