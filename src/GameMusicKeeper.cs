@@ -11,11 +11,11 @@ public class GameMusicKeeper : MonoBehaviour
 		// Destroy is deferred until the end of the frame, so the earlier copy still exists until
 		// then.
 		GameObject gameObject = GameObject.Find("GameMusic");
-		if ((bool)gameObject && gameObject != ((Component)this).gameObject)
+		if (gameObject && gameObject != this.gameObject)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(((Component)this).gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
 	}
 
 	public virtual void Start()

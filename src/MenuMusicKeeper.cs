@@ -10,11 +10,11 @@ public class MenuMusicKeeper : MonoBehaviour
 	{
 		// Find sees only active objects, so an inactive earlier copy is left in place.
 		GameObject gameObject = GameObject.Find("MenuMusic");
-		if ((bool)gameObject && gameObject != ((Component)this).gameObject)
+		if (gameObject && gameObject != this.gameObject)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(((Component)this).gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
 	}
 
 	public virtual void Start()

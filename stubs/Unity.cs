@@ -19,7 +19,7 @@ namespace UnityEngine
 			obj.kept = true;
 		}
 
-		public static explicit operator bool(Object obj)
+		public static implicit operator bool(Object obj)
 		{
 			return obj != null && !obj.destroyed;
 		}
@@ -37,7 +37,7 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			return objects.Find(obj => obj.name == name && (bool)obj);
+			return objects.Find(obj => obj.name == name && obj);
 		}
 	}
 
