@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class RoadCollisionDetection : MonoBehaviour
@@ -17,7 +16,7 @@ public class RoadCollisionDetection : MonoBehaviour
 
 	public virtual void OnCollisonEnter(Collision col)
 	{
-		Debug.Log(((string)RuntimeServices.op_Addition("Collider Name: ", col.gameObject.name)));
+		Debug.Log("Collider Name: " + col.gameObject.name);
 	}
 
 	public virtual void OnCollisionEnter(Collision col)

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine and the Boo runtime.
+// Stand-in for UnityEngine.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -60,17 +60,6 @@ namespace UnityEngine
 		public static void Log(object message)
 		{
 			System.Console.WriteLine(message);
-		}
-	}
-}
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices
-	{
-		public static string op_Addition(string left, string right)
-		{
-			return left + right;
 		}
 	}
 }
